@@ -291,6 +291,7 @@ public partial class GameController : MonoBehaviour
                 // Ranged enemies always appear at height -2.4. Melee enemies take their height
                 // from their own poss_Spawm_Y.
                 gun_Current_Enemy_Object[random_Gun_Enemy_Spawm].transform.position = new Vector3(Random.Range(-16f, 16f), -2.4f, 0);
+                gun_Enemy_Control[random_Gun_Enemy_Spawm] = gun_Current_Enemy_Object[random_Gun_Enemy_Spawm].GetComponent<Gun_Enemy_Controller>();
                 gun_Enemy_Control[random_Gun_Enemy_Spawm].Add_Begin_Enemy();
                 gun_Current_Enemy_Object.RemoveAt(random_Gun_Enemy_Spawm);
                 current_Gun_Enemy_Spawm++;
@@ -480,5 +481,53 @@ public partial class GameController : MonoBehaviour
         audi.clip = clip_Audi[0];
         audi.Stop();
         audi.Play();
+    }
+    // Chuyển trạng thái: runs once a stage's enemies are all dead, after current_State++
+    void State_Set_Up()
+    {
+        if (current_State == 1)
+        {
+            // Stage 2 brings back every enemy of the level, the ones Set_UP_Level held back
+            // included. Level 1 has no gun array.
+            melee_Current_Enemy_Object.AddRange(melee_Start_Enemy_Object);
+            if (gun_Start_Enemy_Object != null)
+            {
+                gun_Current_Enemy_Object.AddRange(gun_Start_Enemy_Object);
+            }
+            number_Melee_Enemy_Spawm = melee_Current_Enemy_Object.Count;
+            number_Gun_Enemy_Spawm = gun_Current_Enemy_Object.Count;
+            number_Compalete_Enemy_Spawm = number_Melee_Enemy_Spawm + number_Gun_Enemy_Spawm;
+            // Update waits its five seconds again, then summons the wave.
+            is_Compalete_Spawm_Enemy = false;
+            stage_Ui_Ani.SetTrigger("Stage_Action");
+            stage_Text.text = "Stage 2";
+        }
+        else if (current_State == 2)
+        {
+            // Levels 10, 20, 30 and 40 end on a boss; its death (Death_Boss_Win_Game) wins the level.
+            if (currentLevel % 10 == 0 && currentLevel >= 10 && currentLevel <= 40)
+            {
+                boss_Object = Instantiate(bossGame_Peafabs[currentLevel / 10 - 1]) as GameObject;
+                boss_Con = boss_Object.GetComponent<Boss_Controller>();
+                boss_Con.Add_Health_Boss(boss_Con.start_Health_Boss);
+                slider_Boss_Health.maxValue = boss_Con.start_Health_Boss;
+                slider_Boss_Health.value = boss_Con.start_Health_Boss;
+                slider_Boss_Health_Object.SetActive(true);
+                stage_Ui_Ani.SetTrigger("Stage_Action");
+                stage_Text.text = "Boss";
+            }
+            else
+            {
+                // Any other level is won as a boss death wins it.
+                is_Wait_To_win_Game = true;
+                Add_Void_Win();
+                Invoke("CheckWin", 2);
+            }
+        }
+    }
+    // Thanh máu boss
+    public void Set_Slider_Boss_Health(int health)
+    {
+        slider_Boss_Health.value = health;
     }
 }
