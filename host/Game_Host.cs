@@ -34,11 +34,11 @@ public static class Game_Host {
 	}
 
 	/// <summary>
-	/// Loads a screen as the game would and runs a frame so its Starts have run.
+	/// Drops the screen at once, builds the named one and runs a frame so its Starts have run.
 	/// </summary>
 	public static void Load (string name) {
 		SceneManager.LoadScene (name);
-		Engine.Run_Frame ();
+		SceneManager.Load_Pending ();
 		Engine.Run_Frame ();
 	}
 

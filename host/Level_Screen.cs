@@ -7,9 +7,7 @@ using UnityEngine.UI;
 public static class Level_Screen {
 
 	public static void Build () {
-		GameObject cam = Make.Add_Object ("Main Camera", null);
-		cam.tag = "MainCamera";
-		cam.AddComponent<Camera> ();
+		Make.Add_Camera ();
 		UIButton ui = Make.Add_Object ("UIButton", null).AddComponent<UIButton> ();
 
 		GameObject canvas = Make.Add_Canvas ("Canvas").gameObject;

@@ -17,6 +17,13 @@ public static class Make {
 		return go;
 	}
 
+	public static GameObject Add_Camera () {
+		GameObject cam = Add_Object ("Main Camera", null);
+		cam.tag = "MainCamera";
+		cam.AddComponent<Camera> ();
+		return cam;
+	}
+
 	public static Text Add_Text (string name, GameObject parent, string text = "") {
 		Text t = Add_Object (name, parent).AddComponent<Text> ();
 		t.text = text;

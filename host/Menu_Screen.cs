@@ -10,9 +10,7 @@ using UnityEngine.UI;
 public static class Menu_Screen {
 
 	public static void Build () {
-		GameObject cam = Make.Add_Object ("Main Camera", null);
-		cam.tag = "MainCamera";
-		cam.AddComponent<Camera> ();
+		GameObject cam = Make.Add_Camera ();
 		Camera_Music music = cam.AddComponent<Camera_Music> ();
 
 		GameObject shop_Object = Make.Add_Object ("Shop", null);

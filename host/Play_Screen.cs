@@ -11,9 +11,7 @@ public static class Play_Screen {
 
 	public static void Build (bool naruto) {
 		Game_Host.Pads.Clear ();
-		GameObject cam = Make.Add_Object ("Main Camera", null);
-		cam.tag = "MainCamera";
-		cam.AddComponent<Camera> ();
+		GameObject cam = Make.Add_Camera ();
 		Camera_Controller follow = cam.AddComponent<Camera_Controller> ();
 
 		GameObject control = Make.Add_Object ("GameController", null);

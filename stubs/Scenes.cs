@@ -53,7 +53,10 @@ namespace UnityEngine.SceneManagement {
 			return active;
 		}
 
-		internal static void Load_Pending () {
+		/// <summary>
+		/// Done at the end of each frame; the host also calls it to open the first screen at once.
+		/// </summary>
+		public static void Load_Pending () {
 			if (pending < 0) {
 				return;
 			}
