@@ -43,7 +43,7 @@ public static class Game_Host {
 	}
 
 	public static void Wait (float seconds) {
-		for (int i = (int)Math.Round (seconds * 30); i > 0; i--) {
+		for (int i = (int)Math.Round (seconds / Engine.Frame_Time); i > 0; i--) {
 			Engine.Run_Frame ();
 		}
 	}

@@ -19,7 +19,6 @@ namespace UnityEngine {
 		internal static List<GameObject> Objects = new List<GameObject> ();
 		internal static List<Component> Components = new List<Component> ();
 
-		// While a screen or a copy is being built, Awakes wait here until it is whole.
 		internal static int Building;
 		internal static List<Component> Pending = new List<Component> ();
 		internal static bool Making_Prefab;
@@ -49,22 +48,36 @@ namespace UnityEngine {
 			return template;
 		}
 
-		internal static GameObject Build_Copy (GameObject prefab, Vector3? position) {
+		/// <summary>
+		/// While a screen or a copy is being built, its Awakes wait until it is whole, as when
+		/// Unity loads a scene; then the active ones run.
+		/// </summary>
+		static void Build_Whole (Action build) {
 			List<Component> saved = Pending;
 			Pending = new List<Component> ();
 			Building++;
-			GameObject copy;
 			try {
-				copy = prefab.Build ();
-				if (position.HasValue) {
-					copy.transform.position = position.Value;
-				}
+				build ();
 			} finally {
 				Building--;
 			}
 			List<Component> mine = Pending;
 			Pending = saved;
-			Awake_All (mine);
+			foreach (Component c in mine) {
+				if (c.gameObject.activeInHierarchy) {
+					c.Wake ();
+				}
+			}
+		}
+
+		internal static GameObject Build_Copy (GameObject prefab, Vector3? position) {
+			GameObject copy = null;
+			Build_Whole (() => {
+				copy = prefab.Build ();
+				if (position.HasValue) {
+					copy.transform.position = position.Value;
+				}
+			});
 			return copy;
 		}
 
@@ -74,16 +87,7 @@ namespace UnityEngine {
 			Invokes.Clear ();
 			Routines.Clear ();
 			overlaps.Clear ();
-			Pending = new List<Component> ();
-			Building++;
-			try {
-				build ();
-			} finally {
-				Building--;
-			}
-			List<Component> mine = Pending;
-			Pending = new List<Component> ();
-			Awake_All (mine);
+			Build_Whole (build);
 		}
 
 		internal static void Added (Component c) {
@@ -95,14 +99,6 @@ namespace UnityEngine {
 				Pending.Add (c);
 			} else if (c.gameObject.activeInHierarchy) {
 				c.Wake ();
-			}
-		}
-
-		static void Awake_All (List<Component> list) {
-			foreach (Component c in list) {
-				if (c.gameObject.activeInHierarchy) {
-					c.Wake ();
-				}
 			}
 		}
 

@@ -89,10 +89,6 @@ namespace UnityEngine {
 			}
 			return current + d * (maxDistanceDelta / length);
 		}
-
-		public override string ToString () {
-			return "(" + x.ToString ("0.0") + ", " + y.ToString ("0.0") + ", " + z.ToString ("0.0") + ")";
-		}
 	}
 
 	public struct Quaternion {

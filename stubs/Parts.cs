@@ -133,18 +133,15 @@ namespace UnityEngine {
 	}
 
 	/// <summary>
-	/// Plays nothing; isPlaying only tells that Play was the last call.
+	/// Plays nothing: there is no sound here.
 	/// </summary>
 	public class AudioSource : Behaviour {
 		public AudioClip clip;
-		public bool isPlaying { get; private set; }
 
 		public void Play () {
-			isPlaying = true;
 		}
 
 		public void Stop () {
-			isPlaying = false;
 		}
 	}
 }
