@@ -68,10 +68,10 @@ public static class Game_Host {
 		if (b == null) {
 			return name + " did not answer";
 		}
-		string before = SceneManager.GetActiveScene ().name;
+		Camera before = Camera.main;
 		b.onClick.Invoke ();
 		Engine.Run_Frame ();
-		if (SceneManager.GetActiveScene ().name != before) {
+		if (Camera.main != before) {
 			Engine.Run_Frame ();
 		}
 		return null;

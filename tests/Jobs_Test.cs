@@ -190,9 +190,10 @@ public class Jobs_Test : Game_Test {
 		Progress ();
 		Play_Level (1);
 		string printed = Printed (() => {
-			while (Shown ("Health") != "0/1000") {
+			for (int frame = 0; frame < 30 * 300 && Shown ("Health") != "0/1000"; frame++) {
 				Game_Host.Wait (1f / 30);
 			}
+			Assert.Equal ("0/1000", Shown ("Health"));
 			Game_Host.Wait (2.9f);
 			Assert.Null (Shown ("Total_Gold"));
 			Game_Host.Wait (0.2f);
