@@ -370,6 +370,7 @@ public class EnemyController : MonoBehaviour {
 	  isEnemy_Death=false;
 	  isEnd_Attack=false;
 	  is_Summon_Enemy=false;
+	  timeAttack=0;
       gameObject.SetActive(false);
 	}
 

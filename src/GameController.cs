@@ -324,6 +324,7 @@ public partial class GameController : MonoBehaviour
         earnGold[1].text = "" + currentGold; //kinh nghiệm
         totalGoldText[0].text = "" + totalGold; //tổng kinh nghiệm
         PlayerPrefs.SetInt("MONTER_KILLED", monter_Killed);
+        PlayerPrefs.Save();
         // Setting 2 here makes a loss always show an ad, and lets OnDesTroy_Ads act on it.
         random_Show_Ads = 2;
         Add_Show_Ads();
@@ -377,6 +378,7 @@ public partial class GameController : MonoBehaviour
         audi.Stop();
         audi.Play();
         isPick_Up_Coin = true;
+        time_PickUp_Coin = 0;
     }
     // sinh ra kinh nghiệm 
     public void Spawn_Gold_Coin(Vector3 pos_Spawn_Coin)
@@ -462,6 +464,7 @@ public partial class GameController : MonoBehaviour
         enemy_Death.Stop();
         enemy_Death.Play();
         isEnemy_Death = true;
+        time_Enemy_Death = 0;
     }
     // Hồi sinh đồ xuông
     public void Add_Summon_Enemy_Sound()
@@ -473,6 +476,7 @@ public partial class GameController : MonoBehaviour
         summon_Enemy.Stop();
         summon_Enemy.Play();
         is_Summon_Enemy = true;
+        time_Summon_Enemy = 0;
     }
 
     // Hiển Thưởng

@@ -356,6 +356,7 @@ public void Reset_Summon_Enemy () {
 		  isEnemy_Death = false;
 		  isEnd_Attack = false;
 		  is_Summon_Enemy = false;
+		  timeAttack = 0;
 		  gameObject.SetActive (false);
 }
 ////Reset_Summon_Enemy////

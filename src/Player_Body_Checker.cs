@@ -54,6 +54,7 @@ public class Player_Body_Checker : MonoBehaviour {
 			audi.Stop ();
 			audi.Play ();
 			is_P_Hurt = true;
+			time_P_Hurt = 0;
 		}
 		if (other.tag == "Boss_Attack") {
 			player_Con.Player_Hit_Dame (game_Controll.boss_Dame);
@@ -64,6 +65,7 @@ public class Player_Body_Checker : MonoBehaviour {
 			audi.Stop ();
 			audi.Play ();
 			is_P_Hurt = true;
+			time_P_Hurt = 0;
 		}
 		if (other.tag == "Boss_Skill") {
 			player_Con.Player_Hit_Dame (game_Controll.boss_Skill1_Dame);
@@ -74,6 +76,7 @@ public class Player_Body_Checker : MonoBehaviour {
 			audi.Stop ();
 			audi.Play ();
 			is_P_Hurt = true;
+			time_P_Hurt = 0;
 		}
 		// Coin
 		if (other.tag == "Coin") {

@@ -41,6 +41,7 @@ public class Rasengan_Controller : MonoBehaviour {
 			pos_Rasengan_Move_To = vec - new Vector3 (4f, 0, 0);
 		}
 		is_Rasengan_Exploy = false;
+		speed = 10f;
 	}
 
 	void OnTriggerEnter2D(Collider2D other) {

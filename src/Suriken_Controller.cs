@@ -32,7 +32,13 @@ public class Suriken_Controller : MonoBehaviour {
 		// Suriken_Enemy Player
 		if (is_Suriken_Player == true) {
 			if (other.tag == "Enemy_Collider") {
-				ani.SetTrigger ("Exploy");
+				if (is_Bullets_exploy == true) {
+					ani.SetTrigger ("Exploy");
+				}
+				else{
+					trans.position = new Vector3 (100f, 100f, 0);
+					gameObject.SetActive (false);
+				}
 				speed = 0;
 			}
 		}

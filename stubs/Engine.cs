@@ -97,7 +97,9 @@ namespace UnityEngine {
 			Components.Add (c);
 			if (Building > 0) {
 				Pending.Add (c);
-			} else if (c.gameObject.activeInHierarchy) {
+			} else if (!(c is Transform) && c.gameObject.activeInHierarchy) {
+				// An object made at run time wakes each part as it is added; its Transform comes
+				// first, before the object holds it.
 				c.Wake ();
 			}
 		}

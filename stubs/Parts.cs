@@ -137,8 +137,11 @@ namespace UnityEngine {
 	/// </summary>
 	public class AudioSource : Behaviour {
 		public AudioClip clip;
+		// How many times Play was called; nothing is heard, the tests read this.
+		public int Plays;
 
 		public void Play () {
+			Plays++;
 		}
 
 		public void Stop () {

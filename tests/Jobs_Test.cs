@@ -161,7 +161,7 @@ public class Jobs_Test : Game_Test {
 
 	[Fact]
 	public void Fighting_Moves_Strikes_Kills_And_Picks_Up_Coins () {
-		Progress (("NARUTO_LEVEL", 19));
+		Progress (("NARUTO_LEVEL", 19), ("NARUTO_SKILL_4", 6));
 		Play_Level (1);
 		Transform back = Find<BackGound_Controller> ().transform;
 		Game_Host.Hold ("Right", 4);
@@ -170,6 +170,19 @@ public class Jobs_Test : Game_Test {
 		Assert.Equal (2, back.position.x, 1);
 		Fight_Until (() => Shown ("Gold") != "0", 120);
 		Assert.Equal ("5", Shown ("Gold"));
+		// A Rasensuriken thrown into the wall is put away; the next one still flies and bursts.
+		Game_Host.Hold ("Right", 10);
+		Assert.Contains ("Player x=17.0\n", Screen);
+		Click ("Skill_4");
+		Game_Host.Wait (1);
+		Assert.Null (Find<Rasengan_Controller> ());
+		Game_Host.Wait (21);
+		Game_Host.Hold ("Left", 1);
+		Click ("Skill_4");
+		Game_Host.Wait (0.5f);
+		Assert.NotNull (Find<Rasengan_Controller> ());
+		Game_Host.Wait (0.5f);
+		Assert.Null (Find<Rasengan_Controller> ());
 	}
 
 	[Fact]
@@ -189,6 +202,17 @@ public class Jobs_Test : Game_Test {
 	public void Losing_Shows_Game_Over_3_Seconds_After_Health_Runs_Out () {
 		Progress ();
 		Play_Level (1);
+		// Unhurt for a second, then struck twice within half a second: both hurt, one hurt sound.
+		Game_Host.Wait (1);
+		BoxCollider2D strike = Make.Add_Hit_Box ("Enemy_Attack", Find<PlayerController> ().gameObject, 1, 2, 0);
+		for (int i = 0; i < 2; i++) {
+			strike.enabled = true;
+			Game_Host.Wait (0.1f);
+			strike.enabled = false;
+			Game_Host.Wait (0.1f);
+		}
+		Assert.Equal ("990/1000", Shown ("Health"));
+		Assert.Equal (1, Find<Player_Body_Checker> ().GetComponent<AudioSource> ().Plays);
 		string printed = Printed (() => {
 			for (int frame = 0; frame < 30 * 300 && Shown ("Health") != "0/1000"; frame++) {
 				Game_Host.Wait (1f / 30);
