@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Advertisements;
 
 public partial class GameController : MonoBehaviour {
 
