@@ -27,7 +27,7 @@ public class Boss_Body_Checker : MonoBehaviour {
 		{
 			// Popups start parked at (100,100), off the play area, until a hit moves one onto this
 			// body.
-			hp_Ui_Object[m]=Instantiate(hp_Ui_Perfabs,new Vector3(100,100,0),Quaternion.identity)as GameObject;
+			hp_Ui_Object[m]=Instantiate(hp_Ui_Perfabs,new Vector3(100,100,0),Quaternion.identity);
 			hp_Ui_Controll[m]=hp_Ui_Object[m].GetComponent<Ui_Hp_Controller>();
 		}
 	}

@@ -71,7 +71,7 @@ public class Boss_Controller : MonoBehaviour {
 		boss_Killed=PlayerPrefs.GetInt("BOSS_KILLED");
 		// A single projectile is created per boss and reused; firing again before it finishes
 		// moves the same object.
-		range_Skill_Boss_Object=Instantiate(range_Skill_Boss_Peafabs,new Vector3(100,100,0),Quaternion.identity)as GameObject;
+		range_Skill_Boss_Object=Instantiate(range_Skill_Boss_Peafabs,new Vector3(100,100,0),Quaternion.identity);
 		range_Skill_Boss_Con=range_Skill_Boss_Object.GetComponent<Suriken_Controller>();
 	}
 	/// <summary>

@@ -71,7 +71,7 @@ public class EnemyController : MonoBehaviour {
 		
 		for(int m=0;m<hp_Ui_Object.Length;m++)
 		{
-			hp_Ui_Object[m]=Instantiate(hp_Ui_Perfabs,new Vector3(100,100,0),Quaternion.identity)as GameObject;
+			hp_Ui_Object[m]=Instantiate(hp_Ui_Perfabs,new Vector3(100,100,0),Quaternion.identity);
 			hp_Ui_Controll[m]=hp_Ui_Object[m].GetComponent<Ui_Hp_Controller>();
 		}
 	}

@@ -31,9 +31,7 @@ public partial class GameController : MonoBehaviour {
 			// reach Length - 1. A slot no loop writes stays null. Here they are 0–6, 7–11 and
 			// 12–14, for 15 slots.
 			for (int i = 0; i < 7; i++) {
-				// Instantiate returns UnityEngine.Object. The cast throws InvalidCastException if
-				// the prefab in this slot is not a GameObject.
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				// GetComponent returns null when the prefab has no EnemyController. The call on
 				// the next line would then throw NullReferenceException. Every prefab index used
 				// for melee slots must carry that component.
@@ -50,14 +48,14 @@ public partial class GameController : MonoBehaviour {
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 7; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 15; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1000);
@@ -103,14 +101,14 @@ public partial class GameController : MonoBehaviour {
 			gold_Per_Coin = 5;
 
 			for (int i = 0; i < 8; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1300);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 8; i < 13; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1500);
@@ -120,7 +118,7 @@ public partial class GameController : MonoBehaviour {
 			// Gun enemies use Gun_Enemy_Controller, not EnemyController. Prefab 15 must carry that
 			// component, or the GetComponent call returns null and the next line throws.
 			for (int i = 0; i < 2; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				// Gun enemies continue the same sorting sequence after the melee ones. Starting
 				// from 1, they get 14 and 15.
@@ -162,21 +160,21 @@ public partial class GameController : MonoBehaviour {
 			gold_Per_Coin = 5;
 
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1600);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 15; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1800);
@@ -184,7 +182,7 @@ public partial class GameController : MonoBehaviour {
 			}
 
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (1000);
@@ -221,21 +219,21 @@ public partial class GameController : MonoBehaviour {
 			gold_Per_Coin = 6;
 
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1800);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1900);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2000);
@@ -243,7 +241,7 @@ public partial class GameController : MonoBehaviour {
 			}
 
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (1100);
@@ -276,21 +274,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 30;
 			gold_Per_Coin = 6;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2200);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2300);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2400);
@@ -299,7 +297,7 @@ public partial class GameController : MonoBehaviour {
 			// The two prefab 6 enemies at indices 16 and 17 have the highest melee health in this
 			// level (2500). Neither falls inside the listed range.
 			for (int i = 16; i < 18; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2500);
@@ -307,7 +305,7 @@ public partial class GameController : MonoBehaviour {
 			}
 
 			for (int i = 0; i < 5; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (1300);
@@ -344,28 +342,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 35;
 			gold_Per_Coin = 6;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2600);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2700);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (2800);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 18; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (3000);
@@ -373,7 +371,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 5; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (1400);
@@ -409,28 +407,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 40;
 			gold_Per_Coin = 7;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (3100);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (3200);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (3400);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 18; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (3600);
@@ -438,7 +436,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 5; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (1500);
@@ -473,28 +471,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 50;
 			gold_Per_Coin = 7;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4200);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4400);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 14; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4800);
@@ -503,7 +501,7 @@ public partial class GameController : MonoBehaviour {
 			
 			// All six gun enemies share prefab 15 and 1900 health.
 			for (int i = 0; i < 6; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (1900);
@@ -540,28 +538,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 55;
 			gold_Per_Coin = 7;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4700);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (4900);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 14; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5000);
@@ -570,14 +568,14 @@ public partial class GameController : MonoBehaviour {
 			
 			// Gun indices 0 to 2 use prefab 14 at 2100 health, and 3 to 5 use prefab 15 at 2300.
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (2100);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 3; i < 6; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (2300);
@@ -616,21 +614,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 100;
 			gold_Per_Coin = 8;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5200);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5400);
@@ -639,7 +637,7 @@ public partial class GameController : MonoBehaviour {
 			for (int i = 12; i < 14; i++) {
 				// Prefab 8 first appears here, at indices 12 and 13 with 5500 health. The listing
 				// loop below includes both.
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5500);
@@ -647,14 +645,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (2200);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 3; i < 6; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (2400);
@@ -688,21 +686,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 60;
 			gold_Per_Coin = 8;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5700);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (5900);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 15; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (6000);
@@ -711,7 +709,7 @@ public partial class GameController : MonoBehaviour {
 			// The four prefab 13 enemies at indices 15 to 18 (6500 health) lie past the listed
 			// range.
 			for (int i = 15; i < 19; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (6500);
@@ -719,7 +717,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3000);
@@ -728,7 +726,7 @@ public partial class GameController : MonoBehaviour {
 			for (int i = 3; i < 6; i++) {
 				// Gun indices 3 to 5 use prefab 16. Neither of the two listed gun enemies is among
 				// them.
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3200);
@@ -765,28 +763,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 70;
 			gold_Per_Coin = 8;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (6500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (6700);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 15; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (6900);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 15; i < 19; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (7500);
@@ -794,14 +792,14 @@ public partial class GameController : MonoBehaviour {
 			}
 
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3200);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 3; i < 6; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3500);
@@ -840,21 +838,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 80;
 			gold_Per_Coin = 8;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (7500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (7700);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 15; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (7900);
@@ -863,7 +861,7 @@ public partial class GameController : MonoBehaviour {
 			for (int i = 15; i < 19; i++) {
 				// The prefab 9 enemies at 15 to 18 (8500 health) lie past the 15 listed melee
 				// entries.
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (8500);
@@ -871,14 +869,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 3; i < 6; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3800);
@@ -912,28 +910,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 90;
 			gold_Per_Coin = 9;
 			for (int i = 0; i < 5; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (8500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 5; i < 10; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (8800);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 10; i < 15; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (9000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 15; i < 19; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (9800);
@@ -942,14 +940,14 @@ public partial class GameController : MonoBehaviour {
 			
 			// Gun indices 0 to 2 use prefab 14 and 3 to 5 use prefab 15.
 			for (int i = 0; i < 3; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (3900);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 3; i < 6; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (4200);
@@ -985,28 +983,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 100;
 			gold_Per_Coin = 9;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (9500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (9800);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (10000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (10500);
@@ -1015,7 +1013,7 @@ public partial class GameController : MonoBehaviour {
 			// The fifth melee group starts here. Groups are 6, 6, 4, 4 and 2 enemies, filling 0–5,
 			// 6–11, 12–15, 16–19 and 20–21.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (11000);
@@ -1025,14 +1023,14 @@ public partial class GameController : MonoBehaviour {
 			// The gun array splits four and four: indices 0 to 3 and 4 to 7, each half with its
 			// own prefab and health.
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (4500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (5000);
@@ -1071,35 +1069,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 110;
 			gold_Per_Coin = 9;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (10500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (10800);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (11000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (11500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (12000);
@@ -1107,7 +1105,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (5000);
@@ -1116,7 +1114,7 @@ public partial class GameController : MonoBehaviour {
 			for (int i = 4; i < 8; i++) {
 				// Gun indices 4 to 7 use prefab 16 at 5800 health. Only index 4 among them is
 				// listed.
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (5800);
@@ -1151,28 +1149,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 120;
 			gold_Per_Coin = 10;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (13000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (13400);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (13800);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (15000);
@@ -1181,7 +1179,7 @@ public partial class GameController : MonoBehaviour {
 			for (int i = 20; i < 22; i++) {
 				// Prefab 11 first appears here, at indices 20 and 21 with 16000 health. These are
 				// outside the listed range.
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (16000);
@@ -1189,14 +1187,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (6500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (7000);
@@ -1230,35 +1228,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 130;
 			gold_Per_Coin = 10;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (15000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (15400);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (16000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (19000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (20000);
@@ -1266,14 +1264,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (7500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (9000);
@@ -1307,28 +1305,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 140;
 			gold_Per_Coin = 10;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (17000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (17500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (18000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (20000);
@@ -1337,7 +1335,7 @@ public partial class GameController : MonoBehaviour {
 			for (int i = 20; i < 22; i++) {
 				// Prefab 10 first appears here, at indices 20 and 21 with 22000 health. These are
 				// not listed.
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (22000);
@@ -1345,14 +1343,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (8500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (10000);
@@ -1389,35 +1387,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 200;
 			gold_Per_Coin = 10;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (19000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (19500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (20000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (25000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (26000);
@@ -1425,14 +1423,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (9000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (10000);
@@ -1465,35 +1463,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 150;
 			gold_Per_Coin = 10;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (22000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (22500);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (23000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (25000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (27000);
@@ -1503,14 +1501,14 @@ public partial class GameController : MonoBehaviour {
 			// The gun prefab order is reversed here. Indices 0 to 3 use prefab 16 and 4 to 7 use
 			// prefab 15.
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (10000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (12000);
@@ -1544,35 +1542,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 165;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (25000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (26000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (27000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (30000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (32000);
@@ -1580,14 +1578,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (11000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (13000);
@@ -1620,35 +1618,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 180;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (28000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (29000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (30000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (33000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (36000);
@@ -1656,14 +1654,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (13000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (15000);
@@ -1696,35 +1694,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 195;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (32000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (34000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (37000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (38000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (40000);
@@ -1732,14 +1730,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (15000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (17000);
@@ -1773,35 +1771,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 210;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (36000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (38000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (40000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (44000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (47000);
@@ -1810,14 +1808,14 @@ public partial class GameController : MonoBehaviour {
 			
 			// Gun indices 0 to 3 use prefab 15 at 17000 health, and 4 to 7 use prefab 16 at 19000.
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (17000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (19000);
@@ -1851,35 +1849,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 225;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (40000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (42000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (45000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (48000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (52000);
@@ -1887,14 +1885,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (19000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (22000);
@@ -1928,35 +1926,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 240;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (44000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (46000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (48000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (52000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (56000);
@@ -1964,14 +1962,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (21000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (25000);
@@ -2005,35 +2003,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 260;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (48000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (50000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (52000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (55000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (60000);
@@ -2041,14 +2039,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (23000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (27000);
@@ -2082,35 +2080,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 280;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (52000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (54000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (56000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (59000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (63000);
@@ -2118,14 +2116,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (25000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (31000);
@@ -2165,35 +2163,35 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 350;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (52000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (54000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (56000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (59000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (63000);
@@ -2201,14 +2199,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (25000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (31000);
@@ -2244,28 +2242,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 295;
 			gold_Per_Coin = 11;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (60000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (62000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (63000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (65000);
@@ -2274,7 +2272,7 @@ public partial class GameController : MonoBehaviour {
 			// Prefab 17 first appears here, at indices 20 and 21 with 100000 health. These are the
 			// only melee slots the listing loop leaves out.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[17],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[17],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (100000);
@@ -2282,14 +2280,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (30000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (34000);
@@ -2324,28 +2322,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 310;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (65000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (67000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (70000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (75000);
@@ -2354,7 +2352,7 @@ public partial class GameController : MonoBehaviour {
 			// Prefab 19, the highest index this method uses, fills indices 20 and 21 here.
 			// enemy_Peafabs must have at least 20 entries for this case, or the index throws.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (120000);
@@ -2362,14 +2360,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (32000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (37000);
@@ -2403,28 +2401,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 325;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (70000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (75000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (78000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (84000);
@@ -2432,7 +2430,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// Prefab 18 fills indices 20 and 21 with 140000 health. These are not listed.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (140000);
@@ -2440,14 +2438,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (35000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (40000);
@@ -2480,28 +2478,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 340;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (75000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (79000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (83000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (89000);
@@ -2509,7 +2507,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// The prefab 19 pair at 160000 health sits in the two unlisted melee slots.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (160000);
@@ -2517,14 +2515,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (37000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (43000);
@@ -2558,21 +2556,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 355;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (80000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (84000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (87000);
@@ -2581,7 +2579,7 @@ public partial class GameController : MonoBehaviour {
 			// Prefab 17 fills indices 16 to 19 here with 170000 health. Unlike level 31, these
 			// fall inside the listed range 0 to 19.
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[17],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[17],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (170000);
@@ -2590,7 +2588,7 @@ public partial class GameController : MonoBehaviour {
 			// The prefab 18 pair at 220000 health, the highest melee health in this method, stays
 			// in the unlisted slots.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (220000);
@@ -2598,14 +2596,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (40000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (45000);
@@ -2640,28 +2638,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 370;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[4],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (85000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (89000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[8],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (92000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[11],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (96000);
@@ -2669,7 +2667,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// The prefab 19 pair at 180000 health sits in the unlisted slots 20 and 21.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (180000);
@@ -2677,14 +2675,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (50000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (55000);
@@ -2717,28 +2715,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 385;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (90000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (94000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (97000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (105000);
@@ -2746,7 +2744,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// The prefab 18 pair at 195000 health sits in the unlisted slots 20 and 21.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (195000);
@@ -2754,14 +2752,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (54000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (60000);
@@ -2795,21 +2793,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 400;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (95000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[6],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (99000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (103000);
@@ -2818,7 +2816,7 @@ public partial class GameController : MonoBehaviour {
 			// Prefab 19 fills indices 16 to 19 with 175000 health. These are listed in the first
 			// wave.
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (175000);
@@ -2826,7 +2824,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// The prefab 17 pair at 210000 health sits in the unlisted slots 20 and 21.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[17],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[17],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (210000);
@@ -2834,14 +2832,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (58000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (64000);
@@ -2876,21 +2874,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 415;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[3],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (100000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (104000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[9],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (107000);
@@ -2899,14 +2897,14 @@ public partial class GameController : MonoBehaviour {
 			// Prefab 19 at indices 16 to 19 (185000 health) is listed. The prefab 18 pair after it
 			// is not.
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (185000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[18],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (210000);
@@ -2914,14 +2912,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (62000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[15],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (68000);
@@ -2958,28 +2956,28 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 500;
 			gold_Per_Coin = 12;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[2],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (100000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[7],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (104000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 16; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[10],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (107000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 16; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[13],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (125000);
@@ -2987,7 +2985,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// The prefab 19 pair at 210000 health sits in the unlisted slots 20 and 21.
 			for (int i = 20; i < 22; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[19],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (210000);
@@ -2995,14 +2993,14 @@ public partial class GameController : MonoBehaviour {
 			}
 			
 			for (int i = 0; i < 4; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (62000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 4; i < 8; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[16],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (68000);
@@ -3035,21 +3033,21 @@ public partial class GameController : MonoBehaviour {
 			bouns_Gold = 10;
 			gold_Per_Coin = 5;
 			for (int i = 0; i < 6; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[0],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1000);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 6; i < 12; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[1],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1100);
 				number_sortingLayer_Enemy++;
 			}
 			for (int i = 12; i < 20; i++) {
-				melee_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
+				melee_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[5],spawn_bot_Pos,Quaternion.identity);
 				melee_Enemy_Control [i] = melee_Start_Enemy_Object [i].GetComponent<EnemyController> ();
 				melee_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				melee_Enemy_Control [i].Add_Health_Enemy (1200);
@@ -3058,7 +3056,7 @@ public partial class GameController : MonoBehaviour {
 
 			// All five gun enemies use prefab 14 at 700 health.
 			for (int i = 0; i < 5; i++) {
-				gun_Start_Enemy_Object [i] = (GameObject)Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
+				gun_Start_Enemy_Object [i] = Instantiate (enemy_Peafabs[14],spawn_bot_Pos,Quaternion.identity);
 				gun_Enemy_Control [i] = gun_Start_Enemy_Object [i].GetComponent<Gun_Enemy_Controller> ();
 				gun_Enemy_Control [i].Add_Color_Start_Game (number_sortingLayer_Enemy);
 				gun_Enemy_Control [i].Add_Health_Enemy (700);

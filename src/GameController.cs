@@ -147,7 +147,7 @@ public partial class GameController : MonoBehaviour
         for (int i = 0; i < gold_Coin_Object.Length; i++)
         {
             gold_Coin_Object[i] = Instantiate(gold_Coin_Peafabs, Vector3.one * 100,
-                                              Quaternion.identity) as GameObject;
+                                              Quaternion.identity);
         }
         // GetInt returns 0 when the key has never been saved, so the first run starts the kill
         // count at zero.
@@ -511,7 +511,7 @@ public partial class GameController : MonoBehaviour
             // Levels 10, 20, 30 and 40 end on a boss; its death (Death_Boss_Win_Game) wins the level.
             if (currentLevel % 10 == 0 && currentLevel >= 10 && currentLevel <= 40)
             {
-                boss_Object = Instantiate(bossGame_Peafabs[currentLevel / 10 - 1]) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[currentLevel / 10 - 1]);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(boss_Con.start_Health_Boss);
                 slider_Boss_Health.maxValue = boss_Con.start_Health_Boss;

@@ -65,7 +65,7 @@ void  Awake (){
 
 	 // A single projectile is created once and reused, so firing again before it finishes moves
 	 // the shot already in flight.
-	 arrow_Enemy_Object = Instantiate (arrow_Enemy_Peafabs, new Vector3 (100.0f, 100.0f, 0.0f), Quaternion.identity) as GameObject;
+	 arrow_Enemy_Object = Instantiate (arrow_Enemy_Peafabs, new Vector3 (100.0f, 100.0f, 0.0f), Quaternion.identity);
 	 bullet_Enemy_Con = arrow_Enemy_Object.GetComponent<Suriken_Controller> ();
 
        ////UI_heath////
@@ -75,7 +75,7 @@ void  Awake (){
 	  // Loaded from a Resources folder by name; renaming or moving the Ui_Hp prefab breaks this.
 	  hp_Ui_Perfabs =  Resources.Load ("Ui_Hp") as GameObject;
 	  for(int m=0; m<hp_Ui_Object.Length; m++){
-	  hp_Ui_Object[m] = Instantiate (hp_Ui_Perfabs, new Vector3 (100.0f, 100.0f, 0.0f), Quaternion.identity) as GameObject;
+	  hp_Ui_Object[m] = Instantiate (hp_Ui_Perfabs, new Vector3 (100.0f, 100.0f, 0.0f), Quaternion.identity);
 	  hp_Ui_Controll[m] = hp_Ui_Object[m].GetComponent<Ui_Hp_Controller> ();
 	  }
 	  //UI_heath////

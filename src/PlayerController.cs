@@ -119,7 +119,7 @@ public class PlayerController : MonoBehaviour {
 		// spawned far off screen at (100, 100) and repositioned when Add_Rasensuriken fires.
 		if (is_Naruto_Sasuke) {
 			suriken_Perfebs = Resources.Load ("Rasensuriken") as GameObject;
-			suriken_Object = Instantiate (suriken_Perfebs, new Vector3 (100, 100, 0), Quaternion.identity) as GameObject;
+			suriken_Object = Instantiate (suriken_Perfebs, new Vector3 (100, 100, 0), Quaternion.identity);
 			suriken_Controll = suriken_Object.GetComponent<Rasengan_Controller> ();
 		}
 
@@ -127,7 +127,7 @@ public class PlayerController : MonoBehaviour {
 		// Pools three shuriken instances up front, so firing reuses objects instead of
 		// instantiating.
 		for (int a = 0; a < bullets.Length; a++) {
-			bullets[a] = Instantiate (bullets_Peafabs, Vector3.one * 100, Quaternion.identity) as GameObject;
+			bullets[a] = Instantiate (bullets_Peafabs, Vector3.one * 100, Quaternion.identity);
 			bullet_Con [a] = bullets [a].GetComponent<Suriken_Controller> ();
 		}
 	}
