@@ -78,9 +78,9 @@ public class Boss_Controller : MonoBehaviour {
 	/// Must be called before the boss takes hits, otherwise current_Health_Boss stays 0 and the
 	/// first hit kills it.
 	/// </summary>
-	public void Add_Health_Boss(int a)
+	public void Add_Health_Boss(int health)
 	{
-		start_Health_Boss=a;
+		start_Health_Boss=health;
 		current_Health_Boss=start_Health_Boss;
 	}
 	void Update () {
@@ -240,7 +240,7 @@ public class Boss_Controller : MonoBehaviour {
 			transform.position+=Vector3.left*speed*Time.deltaTime;
 		}
 	}
-	public void Add_Dame_Player_Attack(int x)
+	public void Add_Dame_Player_Attack(int multiplier)
 	{
 		if(gameControll.isLost_Win)
 		{
@@ -257,7 +257,7 @@ public class Boss_Controller : MonoBehaviour {
 
 		// Damage is the player's current damage times the hit multiplier, e.g. damage 5 with skill
 		// 3 removes 15.
-		current_Health_Boss=current_Health_Boss-(PlayerController.current_Dame_Player*x);
+		current_Health_Boss=current_Health_Boss-(PlayerController.current_Dame_Player*multiplier);
 		gameControll.Set_Slider_Boss_Health(current_Health_Boss);
 		
 		if(current_Health_Boss<=0)

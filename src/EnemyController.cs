@@ -84,18 +84,18 @@ public class EnemyController : MonoBehaviour {
 		box_Coli2d.enabled=true;
 	}
 	/// <summary>
-	/// Sorting layer "Enemy m" must exist in the project's layer list.
+	/// Sorting layer "Enemy " + layer_Number must exist in the project's layer list.
 	/// </summary>
-	public void Add_Color_Start_Game(int m)
+	public void Add_Color_Start_Game(int layer_Number)
 	{
 		for(int a=0;a<spoting_layer_Sprite_Render.Length;a++)
 		{
-			spoting_layer_Sprite_Render[a].sortingLayerName="Enemy "+m;
+			spoting_layer_Sprite_Render[a].sortingLayerName="Enemy "+layer_Number;
 		}
 	}
-	public void Add_Health_Enemy(int a)
+	public void Add_Health_Enemy(int health)
 	{
-		start_Health_Enemy=a;
+		start_Health_Enemy=health;
 		current_Health_Enemy=start_Health_Enemy;
 	}
 	void Update () {

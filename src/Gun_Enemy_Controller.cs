@@ -91,19 +91,19 @@ public void Add_Begin_Enemy(){
 	box_Coli2d.enabled = true;
 }
 /// <summary>
-/// Each enemy gets its own sorting layer, e.g. m = 2 gives "Enemy 2", and that layer must exist in
-/// the project.
+/// Each enemy gets its own sorting layer, e.g. layer_Number 2 gives "Enemy 2", and that layer
+/// must exist in the project.
 /// </summary>
-public void Add_Color_Start_Game(int m){
+public void Add_Color_Start_Game(int layer_Number){
 		for(int i=0; i<spoting_layer_Sprite_Render.Length; i++){
-	spoting_layer_Sprite_Render[i].sortingLayerName = "Enemy "+m;
+	spoting_layer_Sprite_Render[i].sortingLayerName = "Enemy "+layer_Number;
 		}
 	}
 ////Add_Color_Start////
 
 ////Add_Health_P////
-public void Add_Health_Enemy (int a){
-	  start_Health_Enemy = a;
+public void Add_Health_Enemy (int health){
+	  start_Health_Enemy = health;
 	  current_Health_Enemy = start_Health_Enemy;
 	  }
 ////Add_Health_P////

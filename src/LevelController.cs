@@ -72,9 +72,9 @@ public class LevelController : MonoBehaviour {
 	IEnumerator LevelLoad(){
 		// Shows the loading panel before the scene load begins so it is visible during the wait.
 		levelLoadScene.SetActive (true);
-		AsyncOperation ascync = SceneManager.LoadSceneAsync(name_Scene_Load);
+		AsyncOperation load_Operation = SceneManager.LoadSceneAsync(name_Scene_Load);
 		// Yields one frame at a time until the load completes.
-		while (!ascync.isDone){
+		while (!load_Operation.isDone){
 			yield return null;
 		}
 	}

@@ -686,7 +686,7 @@ public class PlayerController : MonoBehaviour {
 	/// Damage is ignored after the match ends, while the win is pending, and during the dash, which
 	/// makes the dash skill invulnerable.
 	/// </summary>
-	public void Player_Hit_Dame (int a) {
+	public void Player_Hit_Dame (int hit_Dame) {
 		if (gameControll.isLost_Win) {
 			return;
 		}
@@ -696,7 +696,7 @@ public class PlayerController : MonoBehaviour {
 		if (isDash_Active) {
 			return;
 		}
-		current_Player_Health -= a;
+		current_Player_Health -= hit_Dame;
 		slider_Player_Health.value = current_Player_Health;
 		// Setting isLost_Win stops Update and every skill. The loss screen is delayed 3 s so the
 		// death animation can play before Set_Lost_Game freezes time.

@@ -20,11 +20,11 @@ public class Show_Video_Ads : MonoBehaviour {
 			zone = null;
 		}
 
-		ShowOptions shoOp = new ShowOptions ();
-		shoOp.resultCallback = AdCallbackhandler;
+		ShowOptions options = new ShowOptions ();
+		options.resultCallback = AdCallbackhandler;
 
 		if (Advertisement.IsReady (zone))
-			Advertisement.Show (zone, shoOp);
+			Advertisement.Show (zone, options);
 
 	}
 

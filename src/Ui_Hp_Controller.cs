@@ -63,10 +63,10 @@ public class Ui_Hp_Controller : MonoBehaviour {
     /// UI 체력 애니메이션
     /// </summary>
 
-    public void Add_Level_Ui_Hp(int a)
+    public void Add_Level_Ui_Hp(int tier)
     {
-        // Picks the digits for tier a at the current level, then starts the pop-up. a must be 1 to
-        // 4 and player_Level 0 to 19. Outside those ranges no case matches, so the renderers keep
+        // Picks the digits for the tier at the current level, then starts the pop-up. tier must be
+        // 1 to 4 and player_Level 0 to 19. Outside those ranges no case matches, so the renderers keep
         // their previous sprites and enabled state. The trigger below still fires, so the
         // animation plays over whatever was left last, which is nothing visible if End_Hp_Action
         // already ran. When changing a value, edit the sprite lines and the enabled lines
@@ -79,7 +79,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
 
                 // The tier multiplies the level's tier-1 amount, and every row follows this. At
                 // level 0, tier 3 shows 3 × 200 = 600, and tier 4 shows 4 × 200 = 800.
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         // The leading digit goes first. 200 is the glyphs 2, 0, 0 on renderers 0,
@@ -140,7 +140,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
             // Level 1: 300, 600, 900 and 1200.
             case 1:
 
-                switch (a)
+                switch (tier)
                 {
 
                     case 1:
@@ -204,7 +204,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
             // Level 2: 450, 900, 1350 and 1800. Tiers 3 and 4 need four renderers.
             case 2:
 
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[4];
@@ -266,7 +266,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
 
             // Level 3: 650, 1300, 1950 and 2600. From tier 2 on the values need four renderers.
             case 3:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[6];
@@ -327,7 +327,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 4: 900, 1800, 2700 and 3600.
             case 4:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[9];
@@ -390,7 +390,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
             // through level 7.
             case 5:
 
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[1];
@@ -454,7 +454,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
             // Level 6: 1700, 3400, 5100 and 6800.
             case 6:
 
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[1];
@@ -517,7 +517,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 7: 2200, 4400, 6600 and 8800.
             case 7:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[2];
@@ -580,7 +580,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 8: 2900, 5800, 8700 and 11600.
             case 8:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[2];
@@ -647,7 +647,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 9: 4000, 8000, 12000 and 16000.
             case 9:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[4];
@@ -716,7 +716,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 10: 5500, 11000, 16500 and 22000.
             case 10:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[5];
@@ -788,7 +788,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 11: 7500, 15000, 22500 and 30000.
             case 11:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[7];
@@ -861,7 +861,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
             // Level 12: 10000, 20000, 30000 and 40000. Every tier is five digits from here through
             // level 16.
             case 12:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[1];
@@ -936,7 +936,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 13: 13000, 26000, 39000 and 52000.
             case 13:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[1];
@@ -1011,7 +1011,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 14: 16000, 32000, 48000 and 64000.
             case 14:
-                switch (a)
+                switch (tier)
                 {
 
                     case 1:
@@ -1088,7 +1088,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
 
             // Level 15: 19500, 39000, 58500 and 78000.
             case 15:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[1];
@@ -1163,7 +1163,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 16: 23500, 47000, 70500 and 94000.
             case 16:
-                switch (a)
+                switch (tier)
                 {
 
                     case 1:
@@ -1241,7 +1241,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 17: 28000, 56000, 84000 and 112000.
             case 17:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[2];
@@ -1317,7 +1317,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
                 break;
             // Level 18: 33000, 66000, 99000 and 132000.
             case 18:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[3];
@@ -1392,7 +1392,7 @@ public class Ui_Hp_Controller : MonoBehaviour {
             // Level 19: 38000, 76000, 114000 and 152000. This is the last row, so a higher saved
             // level matches nothing and changes no digits.
             case 19:
-                switch (a)
+                switch (tier)
                 {
                     case 1:
                         number_Render[0].sprite = number_Sprites[3];
