@@ -74,11 +74,10 @@ public partial class GameController : MonoBehaviour {
 			enemy_Dame = 5;
 			bouns_Gold = 10;
 			gold_Per_Coin = 5;
-			// This bound is written as the literal 15, the melee array length alone. No gun array
-			// is allocated in this case. Starting from 1, fifteen increments leave 16, which is at
-			// least 15, so the number returns to 1. Starting from 0 it reaches exactly 15 and also
-			// resets.
-			if(number_sortingLayer_Enemy >= 15){
+			// The bound is the melee array length alone, as no gun array is allocated in this
+			// case. Starting from 1, fifteen increments leave 16, which is at least 15, so the
+			// number returns to 1. Starting from 0 it reaches exactly 15 and also resets.
+			if(number_sortingLayer_Enemy >= melee_Start_Enemy_Object.Length){
 				number_sortingLayer_Enemy = 1;
 			}
 			break;

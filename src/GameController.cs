@@ -118,7 +118,6 @@ public partial class GameController : MonoBehaviour
         time_Spawm_Gun_Enemy = 0;
         is_State_Action = false;
         is_Compalete_Spawm_Enemy = false;
-        time_Next_State = 0;
         // The first wave starts five seconds after the stage loads.
         time_Need_To_Next_State = 5;
         current_Melee_Enemy_Spawm = 0;
@@ -392,7 +391,7 @@ public partial class GameController : MonoBehaviour
             // it currently is.
             gold_Coin_Object[score_Spawn_Coin].transform.position = pos_Spawn_Coin;
             score_Spawn_Coin++;
-            if (score_Spawn_Coin >= 10)
+            if (score_Spawn_Coin >= gold_Coin_Object.Length)
             {
                 score_Spawn_Coin = 0;
             }

@@ -114,12 +114,12 @@ public void Add_Health_Enemy (int health){
 		// speed sign gives the flight direction.
 		if(transform.localScale.x > 0){
 			arrow_Enemy_Object.transform.position = new Vector3 (transform.position.x+Spawn_Bullet_X, transform.position.y+Spawn_Bullet_Y, 0);
-			arrow_Enemy_Object.transform.localScale = new Vector3(1* 1,1, 1);
-			bullet_Enemy_Con.speed = 13* 1;
+			arrow_Enemy_Object.transform.localScale = new Vector3(1,1, 1);
+			bullet_Enemy_Con.speed = 13;
 		}else{
 			arrow_Enemy_Object.transform.position = new Vector3 (transform.position.x-Spawn_Bullet_X, transform.position.y+Spawn_Bullet_Y, 0);
-			arrow_Enemy_Object.transform.localScale = new Vector3(-1* 1,1, 1);
-			bullet_Enemy_Con.speed = 13* -1;
+			arrow_Enemy_Object.transform.localScale = new Vector3(-1,1, 1);
+			bullet_Enemy_Con.speed = -13;
 		}
 		arrow_Enemy_Object.SetActive (true);
 	}

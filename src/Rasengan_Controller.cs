@@ -53,7 +53,7 @@ public class Rasengan_Controller : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Called by name, presumably from an animation event, so keep the name.
+	/// Animation event at the end of the Exploy clip.
 	/// </summary>
 	void suriken_End(){
 		ani.SetTrigger ("Run");

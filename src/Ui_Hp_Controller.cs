@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Shows a health-gain amount as up to six sprite digits and plays a pop-up animation. The amount
+/// Shows a damage amount as up to six sprite digits and plays a pop-up animation. The amount
 /// comes from a fixed table keyed by the selected character's saved level (0 to 19) and a tier (1
 /// to 4). In every row the value is the level's tier-1 amount times the tier; for example, level 2
 /// gives 450, 900, 1350 and 1800.
